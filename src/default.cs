@@ -1,0 +1,1401 @@
+namespace ASP {
+    using System;
+    using System.Drawing;
+    using System.Runtime.CompilerServices;
+    using System.Web;
+    using System.Web.Caching;
+    using System.Web.Profile;
+    using System.Web.Security;
+    using System.Web.SessionState;
+    using System.Security.Permissions;
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+    using System.Web.UI.WebControls.WebParts;
+    using Telerik.Web.UI;
+    using System.Web.Handlers;
+    using System.Web.Hosting;
+
+    public partial class admin_featureaccess_default_aspx : global::admin_featureaccess_Default {
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control428() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 324 "admin/featureaccess/default.aspx"
+            // This fragment closes the previous row and opens the cell that Feature6 fills. The
+            // markup is split across several literals, so each one is valid HTML only in this
+            // exact order.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n\r\n                            <br /><br />\r\n\r\n" +
+                    "                             <strong>Prevent Security Administrators from adding or modifying any PowerShell scripts:</strong><br />\r\n                             <table style=\"padding: 0px; border: 0px;\">\r\n                                 <tr>\r\n                                     <td" +
+                    " style=\"vertical-align: middle;\">\r\n                                         ");
+
+            #line default
+            #line hidden
+            // The two numbers are the position and length of this fragment in the markup source,
+            // used only for tracing. The final flag marks it as literal text and not a server
+            // control.
+            this.__PageInspector_SetTraceData(@__ctrl, null, 82799, 533, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control430() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+
+            #line 334 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+            #line default
+            #line hidden
+            
+            #line 334 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
+            
+            #line default
+            #line hidden
+            
+            #line 334 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control431() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+
+            #line 335 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+            #line default
+            #line hidden
+            
+            #line 335 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
+            
+            #line default
+            #line hidden
+            
+            #line 335 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control429(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1 = this.__BuildControl__control430();
+            
+            #line 334 "admin/featureaccess/default.aspx"
+            __ctrl.Add(@__ctrl1);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.ListItem @__ctrl2 = this.__BuildControl__control431();
+            
+            #line 335 "admin/featureaccess/default.aspx"
+            __ctrl.Add(@__ctrl2);
+
+            #line default
+            #line hidden
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlFeature6() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+
+            #line 328 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+
+            #line default
+            #line hidden
+            
+            #line 328 "admin/featureaccess/default.aspx"
+            // The page field is assigned before the ID and properties are set. That way the
+            // code-behind field and the control in the tree are the same instance.
+            this.Feature6 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 328 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 328 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature6";
+
+            #line default
+            #line hidden
+            
+            #line 329 "admin/featureaccess/default.aspx"
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+
+            #line default
+            #line hidden
+            
+            #line 330 "admin/featureaccess/default.aspx"
+            // Feature6 is rendered disabled, so it only shows the current setting and the admin
+            // cannot toggle it here. Browsers do not post values from disabled inputs, so its
+            // selection on postback comes from view state or from the server, never from the form.
+            @__ctrl.Enabled = false;
+
+            #line default
+            #line hidden
+            // The items are added after the list's own properties are set. The Yes/No items carry
+            // values "True" and "False", the same text bool.ToString gives, so code can select an
+            // item from a boolean setting's string form.
+            this.__BuildControl__control429(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 83332, 341, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control432() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 339 "admin/featureaccess/default.aspx"
+            // This closes the Feature6 cell, adds a 10px spacer cell and opens the cell for
+            // RequestCodeButton6.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                  ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 83673, 261, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlRequestCodeButton6() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+
+            #line 345 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+
+            #line default
+            #line hidden
+            
+            #line 345 "admin/featureaccess/default.aspx"
+            this.RequestCodeButton6 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 345 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 345 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton6";
+
+            #line default
+            #line hidden
+            
+            #line 346 "admin/featureaccess/default.aspx"
+            @__ctrl.CssClass = "stLink2";
+
+            #line default
+            #line hidden
+            
+            #line 347 "admin/featureaccess/default.aspx"
+            @__ctrl.Text = "Generate Request Code";
+
+            #line default
+            #line hidden
+            
+            #line 347 "admin/featureaccess/default.aspx"
+            // Generating a request code skips page validators, so an empty or invalid unlock-code
+            // box elsewhere on the page does not block the postback.
+            @__ctrl.CausesValidation = false;
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 83934, 145, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control433() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 349 "admin/featureaccess/default.aspx"
+            // This closes the request-button cell and opens the cell for Code6, so the request
+            // code shows beside its button.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                 ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 84079, 260, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlCode6() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+
+            #line 353 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+
+            #line default
+            #line hidden
+            
+            #line 353 "admin/featureaccess/default.aspx"
+            this.Code6 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 353 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 353 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Code6";
+
+            #line default
+            #line hidden
+            
+            #line 353 "admin/featureaccess/default.aspx"
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+
+            #line default
+            #line hidden
+            
+            #line 353 "admin/featureaccess/default.aspx"
+            // MaxLength is enforced only by the browser. A crafted post can still send a longer
+            // value, so server code reading Code6.Text cannot assume it is at most 300 characters.
+            @__ctrl.MaxLength = 300;
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 84339, 83, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control434() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 357 "admin/featureaccess/default.aspx"
+            // This closes Feature6's table. The following clear button sits below all feature
+            // rows, and its label says it clears every request code, not only Feature6's.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n\r" +
+                    "\n                             <br /><br />\r\n                            If needed, you can clear any Request Codes above by clicking the following button:&nbsp;&nbsp;\r\n" +
+                    "                            ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 84422, 322, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlClearButton() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+
+            #line 357 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+
+            #line default
+            #line hidden
+            
+            #line 357 "admin/featureaccess/default.aspx"
+            this.ClearButton = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 357 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 357 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "ClearButton";
+
+            #line default
+            #line hidden
+            
+            #line 358 "admin/featureaccess/default.aspx"
+            @__ctrl.CssClass = "stLink2";
+
+            #line default
+            #line hidden
+            
+            #line 358 "admin/featureaccess/default.aspx"
+            @__ctrl.Text = "Clear Request Codes";
+
+            #line default
+            #line hidden
+            
+            #line 359 "admin/featureaccess/default.aspx"
+            // Clearing request codes also skips validators and can be clicked with every text box
+            // empty.
+            @__ctrl.CausesValidation = false;
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 84744, 136, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control435() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 362 "admin/featureaccess/default.aspx"
+            // The unlock section comes after the clear button and is shared by all features. It
+            // has one UnlockCode box and one Unlock button, not one per feature.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            <br /><br />\r\n                        </fieldset>\r" +
+                    "\n        \r\n                         <fieldset style=\"height: 100%;\">\r\n                            <legend class=\"ti" +
+                    "tle\">Unlock Feature</legend>\r\n                                Once Northwind Software provides you with the appropriate Un" +
+                    "lock Code, enter it below and click the Unlock button.<br /><br />\r\n                              " +
+                    "  ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 84880, 412, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlUnlockCode() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+
+            #line 372 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+
+            #line default
+            #line hidden
+            
+            #line 372 "admin/featureaccess/default.aspx"
+            this.UnlockCode = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 372 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 372 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "UnlockCode";
+
+            #line default
+            #line hidden
+            
+            #line 372 "admin/featureaccess/default.aspx"
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(700);
+
+            #line default
+            #line hidden
+            
+            #line 372 "admin/featureaccess/default.aspx"
+            // As with the request code box, the 700-character limit is enforced only on the
+            // client, so UnlockCode.Text may arrive longer.
+            @__ctrl.MaxLength = 700;
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 85292, 88, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control436() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 376 "admin/featureaccess/default.aspx"
+            // The single space keeps the unlock text box and the Unlock link from touching when
+            // rendered.
+            @__ctrl = new System.Web.UI.LiteralControl(" ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 85380, 1, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlUnlockButton() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+
+            #line 376 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+
+            #line default
+            #line hidden
+            
+            #line 376 "admin/featureaccess/default.aspx"
+            this.UnlockButton = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 376 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 376 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "UnlockButton";
+
+            #line default
+            #line hidden
+            
+            #line 377 "admin/featureaccess/default.aspx"
+            @__ctrl.CssClass = "stLink2";
+
+            #line default
+            #line hidden
+            
+            #line 377 "admin/featureaccess/default.aspx"
+            @__ctrl.Text = "Unlock";
+
+            #line default
+            #line hidden
+            
+            #line 377 "admin/featureaccess/default.aspx"
+            // Unlock posts back without running validators, so any check on the entered code has
+            // to happen in the click handler.
+            @__ctrl.CausesValidation = false;
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 85381, 124, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control437() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 378 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                             <br /><br />\r\n                             </fieldset> " +
+                    "                       \r\n                        <br />\r\n                    </div>\r\n                ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 85505, 188, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlRadPageView1() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+
+            #line 311 "admin/featureaccess/default.aspx"
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+
+            #line default
+            #line hidden
+            
+            #line 311 "admin/featureaccess/default.aspx"
+            this.RadPageView1 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 311 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 311 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RadPageView1";
+
+            #line default
+            #line hidden
+            // Children are rendered in the order they are added, and the literals hold unbalanced
+            // tags that open and close table cells. Adding, removing or reordering any call below
+            // breaks the page's HTML nesting.
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.LiteralControl @__ctrl1 = this.__BuildControl__control396();
+            
+            #line 311 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            #line default
+            #line hidden
+            // The FIPS alert label is placed before the first feature, at the top of the
+            // restricted features tab.
+            System.Web.UI.WebControls.Label @__ctrl39677 = this.__BuildControlFIPSAlert();
+            
+            #line 316 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl39677);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl2 = this.__BuildControl__control398();
+            
+            #line 317 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl2);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.RadioButtonList @__ctrl3 = this.__BuildControlFeature1();
+            
+            #line 320 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl4 = this.__BuildControl__control402();
+            
+            #line 344 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.LinkButton @__ctrl5 = this.__BuildControlRequestCodeButton1();
+            
+            #line 348 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl6 = this.__BuildControl__control403();
+            
+            #line 350 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl6);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.TextBox @__ctrl7 = this.__BuildControlCode1();
+            
+            #line 352 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl7);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl8 = this.__BuildControl__control404();
+            
+            #line 354 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl8);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.RadioButtonList @__ctrl9 = this.__BuildControlFeature2();
+            
+            #line 370 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl9);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl10 = this.__BuildControl__control408();
+            
+            #line 373 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl10);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.LinkButton @__ctrl11 = this.__BuildControlRequestCodeButton2();
+            
+            #line 346 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl11);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl12 = this.__BuildControl__control409();
+            
+            #line 354 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl12);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.TextBox @__ctrl13 = this.__BuildControlCode2();
+            
+            #line 354 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl13);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl14 = this.__BuildControl__control410();
+            
+            #line 354 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl14);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.RadioButtonList @__ctrl15 = this.__BuildControlFeature3();
+            
+            #line 503 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl15);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl16 = this.__BuildControl__control414();
+            
+            #line 526 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl16);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.LinkButton @__ctrl17 = this.__BuildControlRequestCodeButton3();
+            
+            #line 530 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl17);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl18 = this.__BuildControl__control415();
+            
+            #line 532 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl18);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.TextBox @__ctrl19 = this.__BuildControlCode3();
+            
+            #line 534 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl19);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl20 = this.__BuildControl__control416();
+            
+            #line 536 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl20);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.RadioButtonList @__ctrl21 = this.__BuildControlFeature4();
+            
+            #line 945 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl21);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl22 = this.__BuildControl__control420();
+            
+            #line 946 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl22);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.LinkButton @__ctrl23 = this.__BuildControlRequestCodeButton4();
+            
+            #line 950 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl23);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl24 = this.__BuildControl__control421();
+            
+            #line 952 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl24);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.TextBox @__ctrl25 = this.__BuildControlCode4();
+            
+            #line 954 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl25);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl26 = this.__BuildControl__control422();
+            
+            #line 956 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl26);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.RadioButtonList @__ctrl27 = this.__BuildControlFeature5();
+            
+            #line 1000 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl27);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl28 = this.__BuildControl__control426();
+            
+            #line 1003 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl28);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.LinkButton @__ctrl29 = this.__BuildControlRequestCodeButton5();
+            
+            #line 1007 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl29);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl30 = this.__BuildControl__control427();
+            
+            #line 1009 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl30);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.TextBox @__ctrl31 = this.__BuildControlCode5();
+            
+            #line 1011 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl31);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl32 = this.__BuildControl__control428();
+            
+            #line 1013 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl32);
+
+            #line default
+            #line hidden
+            // Feature6 and its controls are added last among the features, just before the clear
+            // and unlock controls. This keeps them inside the table opened by the preceding
+            // literal.
+            System.Web.UI.WebControls.RadioButtonList @__ctrl33 = this.__BuildControlFeature6();
+            
+            #line 328 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl33);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl34 = this.__BuildControl__control432();
+            
+            #line 339 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl34);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.LinkButton @__ctrl35 = this.__BuildControlRequestCodeButton6();
+            
+            #line 343 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl35);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl36 = this.__BuildControl__control433();
+            
+            #line 349 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl36);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.TextBox @__ctrl37 = this.__BuildControlCode6();
+            
+            #line 355 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl37);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl38 = this.__BuildControl__control434();
+            
+            #line 359 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl38);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.LinkButton @__ctrl39 = this.__BuildControlClearButton();
+            
+            #line 361 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl39);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl40 = this.__BuildControl__control435();
+            
+            #line 362 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl40);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.TextBox @__ctrl41 = this.__BuildControlUnlockCode();
+            
+            #line 368 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl41);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl42 = this.__BuildControl__control436();
+            
+            #line 368 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl42);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.LinkButton @__ctrl43 = this.__BuildControlUnlockButton();
+            
+            #line 370 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl43);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl44 = this.__BuildControl__control437();
+            
+            #line 370 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl44);
+
+            #line default
+            #line hidden
+            // The offset and length span the whole page view's markup, covering every child added
+            // above.
+            this.__PageInspector_SetTraceData(@__ctrl, null, 73520, 12195, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control438() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 382 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Restricted Features Tab -->               \r\n            ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 85715, 86, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadMultiPage __BuildControlRadMultiPage1() {
+            Telerik.Web.UI.RadMultiPage @__ctrl;
+
+            #line 42 "admin/featureaccess/default.aspx"
+            @__ctrl = new Telerik.Web.UI.RadMultiPage();
+
+            #line default
+            #line hidden
+            
+            #line 42 "admin/featureaccess/default.aspx"
+            this.RadMultiPage1 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 42 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 42 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RadMultiPage1";
+
+            #line default
+            #line hidden
+            
+            #line 44 "admin/featureaccess/default.aspx"
+            // Index 0 selects the first page view, APIKeyPage, as the one shown on first load. It
+            // relies on the order of the AddParsedSubObject calls below, so reordering the page
+            // views changes which tab opens by default.
+            @__ctrl.SelectedIndex = 0;
+
+            #line default
+            #line hidden
+            
+            #line 40 "admin/featureaccess/default.aspx"
+            // The multipage has a fixed pixel width while MainPanel is sized in percent, so on
+            // narrow windows the content can be wider than its panel.
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(1113);
+
+            #line default
+            #line hidden
+            
+            #line 43 "admin/featureaccess/default.aspx"
+            @__ctrl.CssClass = "multiPage";
+
+            #line default
+            #line hidden
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.LiteralControl @__ctrl1 = this.__BuildControl__control24();
+            
+            #line 44 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadPageView @__ctrl17187 = this.__BuildControlAPIKeyPage();
+            
+            #line 47 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl17187);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl2 = this.__BuildControl__control31();
+            
+            #line 48 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl2);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadPageView @__ctrl3 = this.__BuildControlFolderOptionsPage();
+            
+            #line 51 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl4 = this.__BuildControl__control34();
+            
+            #line 52 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadPageView @__ctrl5 = this.__BuildControlHostsPage();
+            
+            #line 55 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl6 = this.__BuildControl__control40();
+            
+            #line 56 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl6);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadPageView @__ctrl7 = this.__BuildControlMenuAccessPage();
+            
+            #line 59 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl7);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl8 = this.__BuildControl__control150();
+            
+            #line 326 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl8);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadPageView @__ctrl9 = this.__BuildControlMiscellaneousPage();
+            
+            #line 329 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl9);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl10 = this.__BuildControl__control153();
+            
+            #line 334 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl10);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadPageView @__ctrl11 = this.__BuildControlPasswordListOptionsPage();
+            
+            #line 337 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl11);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl12 = this.__BuildControl__control168();
+            
+            #line 418 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl12);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadPageView @__ctrl13 = this.__BuildControlPasswordResetPage();
+            
+            #line 421 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl13);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl14 = this.__BuildControl__control171();
+            
+            #line 424 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl14);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadPageView @__ctrl15 = this.__BuildControlRemoteSessionsPage();
+            
+            #line 427 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl15);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl16 = this.__BuildControl__control395();
+            
+            #line 308 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl16);
+
+            #line default
+            #line hidden
+            // RadPageView1, holding the restricted features, is the last page view. Its position
+            // must match the tab order in RadTabStrip1 for the tab and view to line up by index.
+            Telerik.Web.UI.RadPageView @__ctrl17 = this.__BuildControlRadPageView1();
+            
+            #line 311 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl17);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl18 = this.__BuildControl__control438();
+            
+            #line 382 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl18);
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 3909, 81915, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control439() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 385 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n       \r\n       </div>\r\n            </div>\r\n       ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 85824, 53, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel() {
+            Telerik.Web.UI.RadAjaxPanel @__ctrl;
+
+            #line 38 "admin/featureaccess/default.aspx"
+            @__ctrl = new Telerik.Web.UI.RadAjaxPanel();
+
+            #line default
+            #line hidden
+            
+            #line 38 "admin/featureaccess/default.aspx"
+            this.MainPanel = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 38 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+
+            #line default
+            #line hidden
+            
+            #line 38 "admin/featureaccess/default.aspx"
+            ((System.Web.UI.Control)(@__ctrl)).ID = "MainPanel";
+
+            #line default
+            #line hidden
+            
+            #line 38 "admin/featureaccess/default.aspx"
+            // Width and height in percent size the AJAX panel relative to its container, here the
+            // form.
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Percentage(100);
+
+            #line default
+            #line hidden
+            
+            #line 38 "admin/featureaccess/default.aspx"
+            @__ctrl.Height = System.Web.UI.WebControls.Unit.Percentage(100);
+
+            #line default
+            #line hidden
+            
+            #line 39 "admin/featureaccess/default.aspx"
+            @__ctrl.CssClass = "mainPanel";
+
+            #line default
+            #line hidden
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.LiteralControl @__ctrl1 = this.__BuildControl__control11();
+            
+            #line 39 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.Image @__ctrl21191 = this.__BuildControlImage2();
+            
+            #line 40 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl21191);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl3 = this.__BuildControl__control12();
+            
+            #line 40 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadTabStrip @__ctrl4 = this.__BuildControlRadTabStrip1();
+            
+            #line 41 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl5 = this.__BuildControl__control23();
+            
+            #line 41 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            #line default
+            #line hidden
+            // The tab strip is added before the multipage, so the tabs render above the views they
+            // switch.
+            Telerik.Web.UI.RadMultiPage @__ctrl6 = this.__BuildControlRadMultiPage1();
+            
+            #line 42 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl6);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl7 = this.__BuildControl__control439();
+            
+            #line 385 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl7);
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 1990, 83910, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control440() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 388 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n      \r\n\r\n       </div>\r\n    ");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 85900, 31, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+
+            #line 33 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+
+            #line default
+            #line hidden
+            
+            #line 33 "admin/featureaccess/default.aspx"
+            this.form1 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 33 "admin/featureaccess/default.aspx"
+            @__ctrl.ID = "form1";
+
+            #line default
+            #line hidden
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.LiteralControl @__ctrl1 = this.__BuildControl__control8();
+            
+            #line 36 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            #line default
+            #line hidden
+            // The script manager is added before the AJAX manager and panel. Telerik AJAX controls
+            // need a script manager earlier in the form to register their scripts.
+            Telerik.Web.UI.RadScriptManager @__ctrl27 = this.__BuildControlRadScriptManager1();
+            
+            #line 38 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl27);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl3 = this.__BuildControl__control9();
+            
+            #line 38 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            #line default
+            #line hidden
+            Telerik.Web.UI.RadAjaxManager @__ctrl47 = this.__BuildControlRadAjaxManager1();
+            
+            #line 39 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl47);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl5 = this.__BuildControl__control10();
+            
+            #line 39 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            #line default
+            #line hidden
+            // MainPanel wraps the tab strip and all views, so postbacks from buttons inside it are
+            // handled as partial AJAX updates of this panel.
+            Telerik.Web.UI.RadAjaxPanel @__ctrl67 = this.__BuildControlMainPanel();
+            
+            #line 40 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl67);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl7 = this.__BuildControl__control440();
+            
+            #line 388 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl7);
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 1587, 84351, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control441() {
+            System.Web.UI.LiteralControl @__ctrl;
+
+            #line 394 "admin/featureaccess/default.aspx"
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>");
+
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(@__ctrl, null, 85938, 18, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(admin_featureaccess_default_aspx __ctrl) {
+            
+            #line 1 "admin/featureaccess/default.aspx"
+            // View state is always encrypted here, whether or not any control asks for it. It is
+            // set before any child control exists, so every control's saved state falls under it.
+            __ctrl.ViewStateEncryptionMode = System.Web.UI.ViewStateEncryptionMode.Always;
+
+            #line default
+            #line hidden
+            
+            #line 1 "admin/featureaccess/default.aspx"
+            // The culture is set before the control tree is built, so culture-dependent parsing
+            // and formatting in the controls below use the request's culture and not the server
+            // default.
+            __ctrl.InitializeCulture();
+
+            #line default
+            #line hidden
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.LiteralControl @__ctrl1 = this.__BuildControl__control2();
+            
+            #line 32 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            #line default
+            #line hidden
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl2 = this.__BuildControlHead1();
+            
+            #line 34 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl2);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl3 = this.__BuildControl__control7();
+            
+            #line 34 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            #line default
+            #line hidden
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl4 = this.__BuildControlform1();
+            
+            #line 35 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl5 = this.__BuildControl__control441();
+            
+            #line 35 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            #line default
+            #line hidden
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            // The whole control tree must exist before the page lifecycle goes on. Fields such as
+            // Feature6, Code6 and UnlockCode are only set once this call returns.
+            this.__BuildControlTree(this);
+            // File dependencies are registered after the tree is built, so a change to any listed
+            // file invalidates the cached page type.
+            this.AddWrappedFileDependencies(__fileDependencies);
+            // Request validation is switched on for this page. Form, query string and cookie
+            // values are checked when they are first read, and input that looks like markup throws
+            // HttpRequestValidationException. This matters because the code text boxes post free
+            // text.
+            this.Request.ValidateInput();
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            // This fixed number identifies the page type to view state. A postback whose view
+            // state came from a page reporting a different value is rejected, so it must match
+            // across every server that handles postbacks.
+            return -1669695904;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(System.Web.HttpContext context) {
+            // This only passes the request to the base page, which runs the full lifecycle,
+            // including FrameworkInitialize.
+            base.ProcessRequest(context);
+        }
+    }
+}
+
+namespace __ASP {
+    #line 33 "admin/featureaccess/default.aspx"
+    
+    // Safe, fast object factory for ASP.admin_featureaccess_default_aspx
+internal class FastObjectFactory_app_web_default_aspx_417663bb
+    #line default
+    #line hidden
+    {
+        
+        /// <summary>
+        /// The private constructor means this class is never instantiated; only its static factory
+        /// method is used.
+        /// </summary>
+        private FastObjectFactory_app_web_default_aspx_417663bb() {
+        }
+        
+        #line 33 "admin/featureaccess/default.aspx"
+        
+/// <summary>
+/// Creates the page directly with new, not through reflection. Each request gets its own page
+/// instance.
+/// </summary>
+public static System.Object Create_ASP_admin_featureaccess_default_aspx() {
+            return new ASP.admin_featureaccess_default_aspx();
+        }
+        #line default
+        #line hidden
+    }
+}
