@@ -18,6 +18,859 @@ namespace ASP {
 
     public partial class admin_featureaccess_default_aspx : global::admin_featureaccess_Default {
         
+        private static bool @__initialized;
+        
+        private static object @__fileDependencies;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public admin_featureaccess_default_aspx() {
+            string[] dependencies;
+            ((global::admin_featureaccess_Default)(this)).AppRelativeVirtualPath = "~/admin/featureaccess/default.aspx";
+            if ((global::ASP.admin_featureaccess_default_aspx.@__initialized == false)) {
+                dependencies = new string[1];
+                dependencies[0] = "~/admin/featureaccess/default.aspx";
+                global::ASP.admin_featureaccess_default_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.admin_featureaccess_default_aspx.@__initialized = true;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control2() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Feature Access"));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControlHead1() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            this.Head1 = @__ctrl;
+            @__ctrl.ID = "Head1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl1 = this.__BuildControl__control3();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control7() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control8() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <div>\r\n        ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadScriptManager __BuildControlRadScriptManager1() {
+            Telerik.Web.UI.RadScriptManager @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadScriptManager();
+            this.RadScriptManager1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RadScriptManager1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control9() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadAjaxManager __BuildControlRadAjaxManager1() {
+            Telerik.Web.UI.RadAjaxManager @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadAjaxManager();
+            this.RadAjaxManager1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RadAjaxManager1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control10() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control11() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n            <div>\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlImage2() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.Image2 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Image2";
+            @__ctrl.ImageUrl = "~/images/blank.gif";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control12() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <br />\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control14() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "API Key";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control15() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Folder Options";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control16() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Hosts";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control17() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Menu Access";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control18() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Miscellaneous";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control19() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Password List Options";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control20() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Password Reset";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control21() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Remote Sessions";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control22() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Restricted Features";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control13(Telerik.Web.UI.RadTabCollection __ctrl) {
+            Telerik.Web.UI.RadTab @__ctrl1 = this.__BuildControl__control14();
+            __ctrl.Add(@__ctrl1);
+            Telerik.Web.UI.RadTab @__ctrl2 = this.__BuildControl__control15();
+            __ctrl.Add(@__ctrl2);
+            Telerik.Web.UI.RadTab @__ctrl3 = this.__BuildControl__control16();
+            __ctrl.Add(@__ctrl3);
+            Telerik.Web.UI.RadTab @__ctrl4 = this.__BuildControl__control17();
+            __ctrl.Add(@__ctrl4);
+            Telerik.Web.UI.RadTab @__ctrl5 = this.__BuildControl__control18();
+            __ctrl.Add(@__ctrl5);
+            Telerik.Web.UI.RadTab @__ctrl6 = this.__BuildControl__control19();
+            __ctrl.Add(@__ctrl6);
+            Telerik.Web.UI.RadTab @__ctrl7 = this.__BuildControl__control20();
+            __ctrl.Add(@__ctrl7);
+            Telerik.Web.UI.RadTab @__ctrl8 = this.__BuildControl__control21();
+            __ctrl.Add(@__ctrl8);
+            Telerik.Web.UI.RadTab @__ctrl9 = this.__BuildControl__control22();
+            __ctrl.Add(@__ctrl9);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1() {
+            Telerik.Web.UI.RadTabStrip @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTabStrip();
+            this.RadTabStrip1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RadTabStrip1";
+            @__ctrl.MultiPageID = "RadMultiPage1";
+            @__ctrl.SelectedIndex = 0;
+            this.__BuildControl__control13(@__ctrl.Tabs);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control23() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <div>\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control24() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlAPIKeyPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.APIKeyPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "APIKeyPage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control31() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of API Key Tab -->\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlFolderOptionsPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.FolderOptionsPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "FolderOptionsPage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control34() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Folder Options Tab -->\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlHostsPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.HostsPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "HostsPage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control40() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Hosts Tab -->\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlMenuAccessPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.MenuAccessPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "MenuAccessPage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control150() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Menu Access Tab -->\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlMiscellaneousPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.MiscellaneousPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "MiscellaneousPage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control153() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Miscellaneous Tab -->\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlPasswordListOptionsPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.PasswordListOptionsPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "PasswordListOptionsPage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control168() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Password List Options Tab -->\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlPasswordResetPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.PasswordResetPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "PasswordResetPage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control171() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Password Reset Tab -->\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlRemoteSessionsPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.RemoteSessionsPage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RemoteSessionsPage";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control395() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <!-- End of Remote Sessions Tab -->\r\n                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control396() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    <div>\r\n                        <fieldset style=\"height: 100%;\">\r\n                            <legend class=\"title\">Restricted Features</legend>\r\n                            ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlFIPSAlert() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.FIPSAlert = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "FIPSAlert";
+            @__ctrl.Text = "This server allows only FIPS-compliant cryptographic algorithms.";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control398() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            <br /><br />\r\n\r\n" +
+                    "                             <strong>Restricted Feature 1:</strong><br />\r\n                             <table style=\"padding: 0px; border: 0px;\">\r\n                                 <tr>\r\n                                     <td" +
+                    " style=\"vertical-align: middle;\">\r\n                                         ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control400() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control401() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control399(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1 = this.__BuildControl__control400();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2 = this.__BuildControl__control401();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlFeature1() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.Feature1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature1";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.Enabled = false;
+            this.__BuildControl__control399(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control402() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                  ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlRequestCodeButton1() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.RequestCodeButton1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton1";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.Text = "Generate Request Code";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.RequestCodeButton_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control403() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                 ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlCode1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Code1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Code1";
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+            @__ctrl.MaxLength = 300;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control404() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n\r\n                            <br /><br />\r\n\r\n" +
+                    "                             <strong>Restricted Feature 2:</strong><br />\r\n                             <table style=\"padding: 0px; border: 0px;\">\r\n                                 <tr>\r\n                                     <td" +
+                    " style=\"vertical-align: middle;\">\r\n                                         ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control406() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control407() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control405(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1 = this.__BuildControl__control406();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2 = this.__BuildControl__control407();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlFeature2() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.Feature2 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature2";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.Enabled = false;
+            this.__BuildControl__control405(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control408() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                  ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlRequestCodeButton2() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.RequestCodeButton2 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton2";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.Text = "Generate Request Code";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.RequestCodeButton_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control409() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                 ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlCode2() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Code2 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Code2";
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+            @__ctrl.MaxLength = 300;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control410() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n\r\n                            <br /><br />\r\n\r\n" +
+                    "                             <strong>Restricted Feature 3:</strong><br />\r\n                             <table style=\"padding: 0px; border: 0px;\">\r\n                                 <tr>\r\n                                     <td" +
+                    " style=\"vertical-align: middle;\">\r\n                                         ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control412() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control413() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control411(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1 = this.__BuildControl__control412();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2 = this.__BuildControl__control413();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlFeature3() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.Feature3 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature3";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.Enabled = false;
+            this.__BuildControl__control411(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control414() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                  ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlRequestCodeButton3() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.RequestCodeButton3 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton3";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.Text = "Generate Request Code";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.RequestCodeButton_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control415() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                 ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlCode3() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Code3 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Code3";
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+            @__ctrl.MaxLength = 300;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control416() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n\r\n                            <br /><br />\r\n\r\n" +
+                    "                             <strong>Restricted Feature 4:</strong><br />\r\n                             <table style=\"padding: 0px; border: 0px;\">\r\n                                 <tr>\r\n                                     <td" +
+                    " style=\"vertical-align: middle;\">\r\n                                         ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control418() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control419() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control417(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1 = this.__BuildControl__control418();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2 = this.__BuildControl__control419();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlFeature4() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.Feature4 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature4";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.Enabled = false;
+            this.__BuildControl__control417(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control420() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                  ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlRequestCodeButton4() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.RequestCodeButton4 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton4";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.Text = "Generate Request Code";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.RequestCodeButton_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control421() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                 ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlCode4() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Code4 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Code4";
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+            @__ctrl.MaxLength = 300;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control422() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                 </tr>\r\n                             </table>\r\n\r\n                            <br /><br />\r\n\r\n" +
+                    "                             <strong>Restricted Feature 5:</strong><br />\r\n                             <table style=\"padding: 0px; border: 0px;\">\r\n                                 <tr>\r\n                                     <td" +
+                    " style=\"vertical-align: middle;\">\r\n                                         ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control424() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control425() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
+            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control423(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1 = this.__BuildControl__control424();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2 = this.__BuildControl__control425();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlFeature5() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.Feature5 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature5";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.Enabled = false;
+            this.__BuildControl__control423(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control426() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                  ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlRequestCodeButton5() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.RequestCodeButton5 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton5";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.Text = "Generate Request Code";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.RequestCodeButton_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control427() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                     </td>\r\n                                     <td style=\"ver" +
+                    "tical-align: middle; width: 10px\">&nbsp;</td>\r\n                                     <td style=\"vertical-align: middle;\">\r\n                        " +
+                    "                 ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlCode5() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Code5 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Code5";
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+            @__ctrl.MaxLength = 300;
+            return @__ctrl;
+        }
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control428() {
             System.Web.UI.LiteralControl @__ctrl;
@@ -218,6 +1071,7 @@ namespace ASP {
             // Generating a request code skips page validators, so an empty or invalid unlock-code
             // box elsewhere on the page does not block the postback.
             @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.RequestCodeButton_Click);
 
             #line default
             #line hidden
@@ -348,6 +1202,7 @@ namespace ASP {
             // Clearing request codes also skips validators and can be clicked with every text box
             // empty.
             @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.ClearButton_Click);
 
             #line default
             #line hidden
@@ -478,6 +1333,7 @@ namespace ASP {
             // Unlock posts back without running validators, so any check on the entered code has
             // to happen in the click handler.
             @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.UnlockButton_Click);
 
             #line default
             #line hidden
@@ -1366,6 +2222,11 @@ namespace ASP {
             // This only passes the request to the base page, which runs the full lifecycle,
             // including FrameworkInitialize.
             base.ProcessRequest(context);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__PageInspector_SetTraceData(object @__obj, object @__ctrl, int @__start, int @__length, bool @__isLiteral) {
+            // Markup positions for Visual Studio's Page Inspector, which is not hosted here.
         }
     }
 }
