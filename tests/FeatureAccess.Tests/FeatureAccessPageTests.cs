@@ -105,12 +105,12 @@ public class FeatureAccessPageTests : IClassFixture<Site>
     }
 
     [Fact]
-    public void MarkupTypedIntoABoxIsRefusedByRequestValidation()
+    public async Task MarkupTypedIntoABoxIsRefusedByRequestValidation()
     {
         var response = site.PostBack(site.Open(), "UnlockButton", unlockCode: "<script>alert(1)</script>");
 
         Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
-        Assert.Contains("HttpRequestValidationException", response.Content.ReadAsStringAsync().Result);
+        Assert.Contains("HttpRequestValidationException", await response.Content.ReadAsStringAsync());
     }
 
     private static IEnumerable<(string Name, bool Selected)> Tabs(string page) =>
