@@ -71,7 +71,6 @@ public partial class admin_featureaccess_Default : System.Web.UI.Page
         KeyValueConfigurationElement setting = config.AppSettings.Settings["Feature" + feature];
         setting.Value = (!Convert.ToBoolean(setting.Value)).ToString();
         config.Save();
-        ((RadioButtonList)FindControl("Feature" + feature)).SelectedValue = setting.Value;
         Alert("The Unlock Code was accepted.");
     }
 

@@ -34,7 +34,9 @@ public sealed class Site : IDisposable
             }
             catch (AggregateException) when (DateTime.UtcNow < until && !start.HasExited)
             {
+                continue;
             }
+            if (DateTime.UtcNow > until) throw new TimeoutException($"{url} did not answer with the page");
         }
     }
 
