@@ -1395,314 +1395,314 @@ namespace ASP {
             #line hidden
             // The FIPS alert label is placed before the first feature, at the top of the
             // restricted features tab.
-            System.Web.UI.WebControls.Label @__ctrl39677 = this.__BuildControlFIPSAlert();
+            System.Web.UI.WebControls.Label @__ctrl2 = this.__BuildControlFIPSAlert();
             
             #line 316 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl39677);
-
-            #line default
-            #line hidden
-            System.Web.UI.LiteralControl @__ctrl2 = this.__BuildControl__control398();
-            
-            #line 317 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.RadioButtonList @__ctrl3 = this.__BuildControlFeature1();
+            System.Web.UI.LiteralControl @__ctrl3 = this.__BuildControl__control398();
             
-            #line 320 "admin/featureaccess/default.aspx"
+            #line 317 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl3);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl4 = this.__BuildControl__control402();
+            System.Web.UI.WebControls.RadioButtonList @__ctrl4 = this.__BuildControlFeature1();
             
-            #line 344 "admin/featureaccess/default.aspx"
+            #line 320 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl4);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.LinkButton @__ctrl5 = this.__BuildControlRequestCodeButton1();
+            System.Web.UI.LiteralControl @__ctrl5 = this.__BuildControl__control402();
             
-            #line 348 "admin/featureaccess/default.aspx"
+            #line 344 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl5);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl6 = this.__BuildControl__control403();
+            System.Web.UI.WebControls.LinkButton @__ctrl6 = this.__BuildControlRequestCodeButton1();
             
-            #line 350 "admin/featureaccess/default.aspx"
+            #line 348 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl6);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.TextBox @__ctrl7 = this.__BuildControlCode1();
+            System.Web.UI.LiteralControl @__ctrl7 = this.__BuildControl__control403();
             
-            #line 352 "admin/featureaccess/default.aspx"
+            #line 350 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl7);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl8 = this.__BuildControl__control404();
+            System.Web.UI.WebControls.TextBox @__ctrl8 = this.__BuildControlCode1();
             
-            #line 354 "admin/featureaccess/default.aspx"
+            #line 352 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl8);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.RadioButtonList @__ctrl9 = this.__BuildControlFeature2();
+            System.Web.UI.LiteralControl @__ctrl9 = this.__BuildControl__control404();
             
-            #line 370 "admin/featureaccess/default.aspx"
+            #line 354 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl9);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl10 = this.__BuildControl__control408();
+            System.Web.UI.WebControls.RadioButtonList @__ctrl10 = this.__BuildControlFeature2();
             
-            #line 373 "admin/featureaccess/default.aspx"
+            #line 370 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl10);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.LinkButton @__ctrl11 = this.__BuildControlRequestCodeButton2();
+            System.Web.UI.LiteralControl @__ctrl11 = this.__BuildControl__control408();
             
-            #line 346 "admin/featureaccess/default.aspx"
+            #line 373 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl11);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl12 = this.__BuildControl__control409();
+            System.Web.UI.WebControls.LinkButton @__ctrl12 = this.__BuildControlRequestCodeButton2();
             
-            #line 354 "admin/featureaccess/default.aspx"
+            #line 346 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl12);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.TextBox @__ctrl13 = this.__BuildControlCode2();
+            System.Web.UI.LiteralControl @__ctrl13 = this.__BuildControl__control409();
             
             #line 354 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl13);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl14 = this.__BuildControl__control410();
+            System.Web.UI.WebControls.TextBox @__ctrl14 = this.__BuildControlCode2();
             
             #line 354 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl14);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.RadioButtonList @__ctrl15 = this.__BuildControlFeature3();
+            System.Web.UI.LiteralControl @__ctrl15 = this.__BuildControl__control410();
             
-            #line 503 "admin/featureaccess/default.aspx"
+            #line 354 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl15);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl16 = this.__BuildControl__control414();
+            System.Web.UI.WebControls.RadioButtonList @__ctrl16 = this.__BuildControlFeature3();
             
-            #line 526 "admin/featureaccess/default.aspx"
+            #line 503 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl16);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.LinkButton @__ctrl17 = this.__BuildControlRequestCodeButton3();
+            System.Web.UI.LiteralControl @__ctrl17 = this.__BuildControl__control414();
             
-            #line 530 "admin/featureaccess/default.aspx"
+            #line 526 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl17);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl18 = this.__BuildControl__control415();
+            System.Web.UI.WebControls.LinkButton @__ctrl18 = this.__BuildControlRequestCodeButton3();
             
-            #line 532 "admin/featureaccess/default.aspx"
+            #line 530 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl18);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.TextBox @__ctrl19 = this.__BuildControlCode3();
+            System.Web.UI.LiteralControl @__ctrl19 = this.__BuildControl__control415();
             
-            #line 534 "admin/featureaccess/default.aspx"
+            #line 532 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl19);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl20 = this.__BuildControl__control416();
+            System.Web.UI.WebControls.TextBox @__ctrl20 = this.__BuildControlCode3();
             
-            #line 536 "admin/featureaccess/default.aspx"
+            #line 534 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl20);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.RadioButtonList @__ctrl21 = this.__BuildControlFeature4();
+            System.Web.UI.LiteralControl @__ctrl21 = this.__BuildControl__control416();
             
-            #line 945 "admin/featureaccess/default.aspx"
+            #line 536 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl21);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl22 = this.__BuildControl__control420();
+            System.Web.UI.WebControls.RadioButtonList @__ctrl22 = this.__BuildControlFeature4();
             
-            #line 946 "admin/featureaccess/default.aspx"
+            #line 945 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl22);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.LinkButton @__ctrl23 = this.__BuildControlRequestCodeButton4();
+            System.Web.UI.LiteralControl @__ctrl23 = this.__BuildControl__control420();
             
-            #line 950 "admin/featureaccess/default.aspx"
+            #line 946 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl23);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl24 = this.__BuildControl__control421();
+            System.Web.UI.WebControls.LinkButton @__ctrl24 = this.__BuildControlRequestCodeButton4();
             
-            #line 952 "admin/featureaccess/default.aspx"
+            #line 950 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl24);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.TextBox @__ctrl25 = this.__BuildControlCode4();
+            System.Web.UI.LiteralControl @__ctrl25 = this.__BuildControl__control421();
             
-            #line 954 "admin/featureaccess/default.aspx"
+            #line 952 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl25);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl26 = this.__BuildControl__control422();
+            System.Web.UI.WebControls.TextBox @__ctrl26 = this.__BuildControlCode4();
             
-            #line 956 "admin/featureaccess/default.aspx"
+            #line 954 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl26);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.RadioButtonList @__ctrl27 = this.__BuildControlFeature5();
+            System.Web.UI.LiteralControl @__ctrl27 = this.__BuildControl__control422();
             
-            #line 1000 "admin/featureaccess/default.aspx"
+            #line 956 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl27);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl28 = this.__BuildControl__control426();
+            System.Web.UI.WebControls.RadioButtonList @__ctrl28 = this.__BuildControlFeature5();
             
-            #line 1003 "admin/featureaccess/default.aspx"
+            #line 1000 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl28);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.LinkButton @__ctrl29 = this.__BuildControlRequestCodeButton5();
+            System.Web.UI.LiteralControl @__ctrl29 = this.__BuildControl__control426();
             
-            #line 1007 "admin/featureaccess/default.aspx"
+            #line 1003 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl29);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl30 = this.__BuildControl__control427();
+            System.Web.UI.WebControls.LinkButton @__ctrl30 = this.__BuildControlRequestCodeButton5();
             
-            #line 1009 "admin/featureaccess/default.aspx"
+            #line 1007 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl30);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.TextBox @__ctrl31 = this.__BuildControlCode5();
+            System.Web.UI.LiteralControl @__ctrl31 = this.__BuildControl__control427();
             
-            #line 1011 "admin/featureaccess/default.aspx"
+            #line 1009 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl31);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl32 = this.__BuildControl__control428();
+            System.Web.UI.WebControls.TextBox @__ctrl32 = this.__BuildControlCode5();
+            
+            #line 1011 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl32);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl33 = this.__BuildControl__control428();
             
             #line 1013 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl32);
+            @__parser.AddParsedSubObject(@__ctrl33);
 
             #line default
             #line hidden
             // Feature6 and its controls are added last among the features, just before the clear
             // and unlock controls. This keeps them inside the table opened by the preceding
             // literal.
-            System.Web.UI.WebControls.RadioButtonList @__ctrl33 = this.__BuildControlFeature6();
+            System.Web.UI.WebControls.RadioButtonList @__ctrl34 = this.__BuildControlFeature6();
             
             #line 328 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl33);
-
-            #line default
-            #line hidden
-            System.Web.UI.LiteralControl @__ctrl34 = this.__BuildControl__control432();
-            
-            #line 339 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl34);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.LinkButton @__ctrl35 = this.__BuildControlRequestCodeButton6();
+            System.Web.UI.LiteralControl @__ctrl35 = this.__BuildControl__control432();
             
-            #line 343 "admin/featureaccess/default.aspx"
+            #line 339 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl35);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl36 = this.__BuildControl__control433();
+            System.Web.UI.WebControls.LinkButton @__ctrl36 = this.__BuildControlRequestCodeButton6();
             
-            #line 349 "admin/featureaccess/default.aspx"
+            #line 343 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl36);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.TextBox @__ctrl37 = this.__BuildControlCode6();
+            System.Web.UI.LiteralControl @__ctrl37 = this.__BuildControl__control433();
             
-            #line 355 "admin/featureaccess/default.aspx"
+            #line 349 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl37);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl38 = this.__BuildControl__control434();
+            System.Web.UI.WebControls.TextBox @__ctrl38 = this.__BuildControlCode6();
             
-            #line 359 "admin/featureaccess/default.aspx"
+            #line 355 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl38);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.LinkButton @__ctrl39 = this.__BuildControlClearButton();
+            System.Web.UI.LiteralControl @__ctrl39 = this.__BuildControl__control434();
             
-            #line 361 "admin/featureaccess/default.aspx"
+            #line 359 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl39);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl40 = this.__BuildControl__control435();
+            System.Web.UI.WebControls.LinkButton @__ctrl40 = this.__BuildControlClearButton();
             
-            #line 362 "admin/featureaccess/default.aspx"
+            #line 361 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl40);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.TextBox @__ctrl41 = this.__BuildControlUnlockCode();
+            System.Web.UI.LiteralControl @__ctrl41 = this.__BuildControl__control435();
             
-            #line 368 "admin/featureaccess/default.aspx"
+            #line 362 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl41);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl42 = this.__BuildControl__control436();
+            System.Web.UI.WebControls.TextBox @__ctrl42 = this.__BuildControlUnlockCode();
             
             #line 368 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl42);
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.LinkButton @__ctrl43 = this.__BuildControlUnlockButton();
+            System.Web.UI.LiteralControl @__ctrl43 = this.__BuildControl__control436();
             
-            #line 370 "admin/featureaccess/default.aspx"
+            #line 368 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl43);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl44 = this.__BuildControl__control437();
+            System.Web.UI.WebControls.LinkButton @__ctrl44 = this.__BuildControlUnlockButton();
             
             #line 370 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl44);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl45 = this.__BuildControl__control437();
+            
+            #line 370 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl45);
 
             #line default
             #line hidden
@@ -1783,131 +1783,131 @@ namespace ASP {
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadPageView @__ctrl17187 = this.__BuildControlAPIKeyPage();
+            Telerik.Web.UI.RadPageView @__ctrl2 = this.__BuildControlAPIKeyPage();
             
             #line 47 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl17187);
-
-            #line default
-            #line hidden
-            System.Web.UI.LiteralControl @__ctrl2 = this.__BuildControl__control31();
-            
-            #line 48 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadPageView @__ctrl3 = this.__BuildControlFolderOptionsPage();
+            System.Web.UI.LiteralControl @__ctrl3 = this.__BuildControl__control31();
             
-            #line 51 "admin/featureaccess/default.aspx"
+            #line 48 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl3);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl4 = this.__BuildControl__control34();
+            Telerik.Web.UI.RadPageView @__ctrl4 = this.__BuildControlFolderOptionsPage();
             
-            #line 52 "admin/featureaccess/default.aspx"
+            #line 51 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl4);
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadPageView @__ctrl5 = this.__BuildControlHostsPage();
+            System.Web.UI.LiteralControl @__ctrl5 = this.__BuildControl__control34();
             
-            #line 55 "admin/featureaccess/default.aspx"
+            #line 52 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl5);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl6 = this.__BuildControl__control40();
+            Telerik.Web.UI.RadPageView @__ctrl6 = this.__BuildControlHostsPage();
             
-            #line 56 "admin/featureaccess/default.aspx"
+            #line 55 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl6);
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadPageView @__ctrl7 = this.__BuildControlMenuAccessPage();
+            System.Web.UI.LiteralControl @__ctrl7 = this.__BuildControl__control40();
             
-            #line 59 "admin/featureaccess/default.aspx"
+            #line 56 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl7);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl8 = this.__BuildControl__control150();
+            Telerik.Web.UI.RadPageView @__ctrl8 = this.__BuildControlMenuAccessPage();
             
-            #line 326 "admin/featureaccess/default.aspx"
+            #line 59 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl8);
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadPageView @__ctrl9 = this.__BuildControlMiscellaneousPage();
+            System.Web.UI.LiteralControl @__ctrl9 = this.__BuildControl__control150();
             
-            #line 329 "admin/featureaccess/default.aspx"
+            #line 326 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl9);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl10 = this.__BuildControl__control153();
+            Telerik.Web.UI.RadPageView @__ctrl10 = this.__BuildControlMiscellaneousPage();
             
-            #line 334 "admin/featureaccess/default.aspx"
+            #line 329 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl10);
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadPageView @__ctrl11 = this.__BuildControlPasswordListOptionsPage();
+            System.Web.UI.LiteralControl @__ctrl11 = this.__BuildControl__control153();
             
-            #line 337 "admin/featureaccess/default.aspx"
+            #line 334 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl11);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl12 = this.__BuildControl__control168();
+            Telerik.Web.UI.RadPageView @__ctrl12 = this.__BuildControlPasswordListOptionsPage();
             
-            #line 418 "admin/featureaccess/default.aspx"
+            #line 337 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl12);
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadPageView @__ctrl13 = this.__BuildControlPasswordResetPage();
+            System.Web.UI.LiteralControl @__ctrl13 = this.__BuildControl__control168();
             
-            #line 421 "admin/featureaccess/default.aspx"
+            #line 418 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl13);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl14 = this.__BuildControl__control171();
+            Telerik.Web.UI.RadPageView @__ctrl14 = this.__BuildControlPasswordResetPage();
             
-            #line 424 "admin/featureaccess/default.aspx"
+            #line 421 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl14);
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadPageView @__ctrl15 = this.__BuildControlRemoteSessionsPage();
+            System.Web.UI.LiteralControl @__ctrl15 = this.__BuildControl__control171();
             
-            #line 427 "admin/featureaccess/default.aspx"
+            #line 424 "admin/featureaccess/default.aspx"
             @__parser.AddParsedSubObject(@__ctrl15);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl16 = this.__BuildControl__control395();
+            Telerik.Web.UI.RadPageView @__ctrl16 = this.__BuildControlRemoteSessionsPage();
+            
+            #line 427 "admin/featureaccess/default.aspx"
+            @__parser.AddParsedSubObject(@__ctrl16);
+
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl17 = this.__BuildControl__control395();
             
             #line 308 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl16);
+            @__parser.AddParsedSubObject(@__ctrl17);
 
             #line default
             #line hidden
             // RadPageView1, holding the restricted features, is the last page view. Its position
             // must match the tab order in RadTabStrip1 for the tab and view to line up by index.
-            Telerik.Web.UI.RadPageView @__ctrl17 = this.__BuildControlRadPageView1();
+            Telerik.Web.UI.RadPageView @__ctrl18 = this.__BuildControlRadPageView1();
             
             #line 311 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(@__ctrl18);
 
             #line default
             #line hidden
-            System.Web.UI.LiteralControl @__ctrl18 = this.__BuildControl__control438();
+            System.Web.UI.LiteralControl @__ctrl19 = this.__BuildControl__control438();
             
             #line 382 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl18);
+            @__parser.AddParsedSubObject(@__ctrl19);
 
             #line default
             #line hidden
@@ -1983,10 +1983,10 @@ namespace ASP {
 
             #line default
             #line hidden
-            System.Web.UI.WebControls.Image @__ctrl21191 = this.__BuildControlImage2();
+            System.Web.UI.WebControls.Image @__ctrl2 = this.__BuildControlImage2();
             
             #line 40 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl21191);
+            @__parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden
@@ -2075,10 +2075,10 @@ namespace ASP {
             #line hidden
             // The script manager is added before the AJAX manager and panel. Telerik AJAX controls
             // need a script manager earlier in the form to register their scripts.
-            Telerik.Web.UI.RadScriptManager @__ctrl27 = this.__BuildControlRadScriptManager1();
+            Telerik.Web.UI.RadScriptManager @__ctrl2 = this.__BuildControlRadScriptManager1();
             
             #line 38 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl27);
+            @__parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden
@@ -2089,10 +2089,10 @@ namespace ASP {
 
             #line default
             #line hidden
-            Telerik.Web.UI.RadAjaxManager @__ctrl47 = this.__BuildControlRadAjaxManager1();
+            Telerik.Web.UI.RadAjaxManager @__ctrl4 = this.__BuildControlRadAjaxManager1();
             
             #line 39 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl47);
+            @__parser.AddParsedSubObject(@__ctrl4);
 
             #line default
             #line hidden
@@ -2105,10 +2105,10 @@ namespace ASP {
             #line hidden
             // MainPanel wraps the tab strip and all views, so postbacks from buttons inside it are
             // handled as partial AJAX updates of this panel.
-            Telerik.Web.UI.RadAjaxPanel @__ctrl67 = this.__BuildControlMainPanel();
+            Telerik.Web.UI.RadAjaxPanel @__ctrl6 = this.__BuildControlMainPanel();
             
             #line 40 "admin/featureaccess/default.aspx"
-            @__parser.AddParsedSubObject(@__ctrl67);
+            @__parser.AddParsedSubObject(@__ctrl6);
 
             #line default
             #line hidden
