@@ -81,8 +81,8 @@ namespace ASP {
             Telerik.Web.UI.RadScriptManager @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadScriptManager();
             this.RadScriptManager1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadScriptManager1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadScriptManager1";
             return @__ctrl;
         }
         
@@ -98,8 +98,8 @@ namespace ASP {
             Telerik.Web.UI.RadAjaxManager @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadAjaxManager();
             this.RadAjaxManager1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadAjaxManager1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadAjaxManager1";
             return @__ctrl;
         }
         
@@ -122,8 +122,8 @@ namespace ASP {
             System.Web.UI.WebControls.Image @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Image();
             this.Image2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Image2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image2";
             @__ctrl.ImageUrl = "~/images/blank.gif";
             return @__ctrl;
         }
@@ -234,8 +234,8 @@ namespace ASP {
             Telerik.Web.UI.RadTabStrip @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadTabStrip();
             this.RadTabStrip1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadTabStrip1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadTabStrip1";
             @__ctrl.MultiPageID = "RadMultiPage1";
             @__ctrl.SelectedIndex = 0;
             this.__BuildControl__control13(@__ctrl.Tabs);
@@ -261,8 +261,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.APIKeyPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "APIKeyPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "APIKeyPage";
             return @__ctrl;
         }
         
@@ -278,8 +278,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.FolderOptionsPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FolderOptionsPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FolderOptionsPage";
             return @__ctrl;
         }
         
@@ -295,8 +295,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.HostsPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "HostsPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HostsPage";
             return @__ctrl;
         }
         
@@ -312,8 +312,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.MenuAccessPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "MenuAccessPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MenuAccessPage";
             return @__ctrl;
         }
         
@@ -329,8 +329,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.MiscellaneousPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "MiscellaneousPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MiscellaneousPage";
             return @__ctrl;
         }
         
@@ -346,8 +346,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.PasswordListOptionsPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PasswordListOptionsPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordListOptionsPage";
             return @__ctrl;
         }
         
@@ -363,8 +363,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.PasswordResetPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PasswordResetPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordResetPage";
             return @__ctrl;
         }
         
@@ -380,8 +380,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.RemoteSessionsPage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RemoteSessionsPage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RemoteSessionsPage";
             return @__ctrl;
         }
         
@@ -404,8 +404,8 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.FIPSAlert = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FIPSAlert";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FIPSAlert";
             @__ctrl.Text = "This server allows only FIPS-compliant cryptographic algorithms.";
             @__ctrl.Visible = false;
             return @__ctrl;
@@ -424,8 +424,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control400() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
             return @__ctrl;
         }
         
@@ -433,8 +433,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control401() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
             return @__ctrl;
         }
         
@@ -451,8 +451,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.Feature1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Feature1";
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl.Enabled = false;
             this.__BuildControl__control399(@__ctrl.Items);
@@ -473,8 +473,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.RequestCodeButton1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequestCodeButton1";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.Text = "Generate Request Code";
             @__ctrl.CausesValidation = false;
@@ -496,8 +496,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.Code1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Code1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Code1";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
             @__ctrl.MaxLength = 300;
             return @__ctrl;
@@ -516,8 +516,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control406() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
             return @__ctrl;
         }
         
@@ -525,8 +525,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control407() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
             return @__ctrl;
         }
         
@@ -543,8 +543,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.Feature2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Feature2";
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl.Enabled = false;
             this.__BuildControl__control405(@__ctrl.Items);
@@ -565,8 +565,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.RequestCodeButton2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequestCodeButton2";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.Text = "Generate Request Code";
             @__ctrl.CausesValidation = false;
@@ -588,8 +588,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.Code2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Code2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Code2";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
             @__ctrl.MaxLength = 300;
             return @__ctrl;
@@ -608,8 +608,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control412() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
             return @__ctrl;
         }
         
@@ -617,8 +617,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control413() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
             return @__ctrl;
         }
         
@@ -635,8 +635,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.Feature3 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature3";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Feature3";
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl.Enabled = false;
             this.__BuildControl__control411(@__ctrl.Items);
@@ -657,8 +657,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.RequestCodeButton3 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton3";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequestCodeButton3";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.Text = "Generate Request Code";
             @__ctrl.CausesValidation = false;
@@ -680,8 +680,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.Code3 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Code3";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Code3";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
             @__ctrl.MaxLength = 300;
             return @__ctrl;
@@ -700,8 +700,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control418() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
             return @__ctrl;
         }
         
@@ -709,8 +709,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control419() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
             return @__ctrl;
         }
         
@@ -727,8 +727,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.Feature4 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature4";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Feature4";
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl.Enabled = false;
             this.__BuildControl__control417(@__ctrl.Items);
@@ -749,8 +749,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.RequestCodeButton4 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton4";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequestCodeButton4";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.Text = "Generate Request Code";
             @__ctrl.CausesValidation = false;
@@ -772,8 +772,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.Code4 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Code4";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Code4";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
             @__ctrl.MaxLength = 300;
             return @__ctrl;
@@ -792,8 +792,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control424() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
             return @__ctrl;
         }
         
@@ -801,8 +801,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control425() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
             return @__ctrl;
         }
         
@@ -819,8 +819,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.Feature5 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature5";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Feature5";
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             @__ctrl.Enabled = false;
             this.__BuildControl__control423(@__ctrl.Items);
@@ -841,8 +841,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.RequestCodeButton5 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton5";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequestCodeButton5";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.Text = "Generate Request Code";
             @__ctrl.CausesValidation = false;
@@ -864,8 +864,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.Code5 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Code5";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Code5";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
             @__ctrl.MaxLength = 300;
             return @__ctrl;
@@ -903,13 +903,13 @@ namespace ASP {
             #line hidden
             
             #line 334 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "True";
+            @__ctrl.Value = "True";
             
             #line default
             #line hidden
             
             #line 334 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Yes";
+            @__ctrl.Text = "Yes";
             
             #line default
             #line hidden
@@ -927,13 +927,13 @@ namespace ASP {
             #line hidden
             
             #line 335 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "False";
+            @__ctrl.Value = "False";
             
             #line default
             #line hidden
             
             #line 335 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "No";
+            @__ctrl.Text = "No";
             
             #line default
             #line hidden
@@ -977,13 +977,13 @@ namespace ASP {
             #line hidden
             
             #line 328 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 328 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Feature6";
+            @__ctrl.ID = "Feature6";
 
             #line default
             #line hidden
@@ -1044,13 +1044,13 @@ namespace ASP {
             #line hidden
             
             #line 345 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 345 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequestCodeButton6";
+            @__ctrl.ID = "RequestCodeButton6";
 
             #line default
             #line hidden
@@ -1113,13 +1113,13 @@ namespace ASP {
             #line hidden
             
             #line 353 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 353 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Code6";
+            @__ctrl.ID = "Code6";
 
             #line default
             #line hidden
@@ -1175,13 +1175,13 @@ namespace ASP {
             #line hidden
             
             #line 357 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 357 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "ClearButton";
+            @__ctrl.ID = "ClearButton";
 
             #line default
             #line hidden
@@ -1246,13 +1246,13 @@ namespace ASP {
             #line hidden
             
             #line 372 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 372 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "UnlockCode";
+            @__ctrl.ID = "UnlockCode";
 
             #line default
             #line hidden
@@ -1306,13 +1306,13 @@ namespace ASP {
             #line hidden
             
             #line 376 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 376 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "UnlockButton";
+            @__ctrl.ID = "UnlockButton";
 
             #line default
             #line hidden
@@ -1372,13 +1372,13 @@ namespace ASP {
             #line hidden
             
             #line 311 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 311 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadPageView1";
+            @__ctrl.ID = "RadPageView1";
 
             #line default
             #line hidden
@@ -1742,13 +1742,13 @@ namespace ASP {
             #line hidden
             
             #line 42 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 42 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadMultiPage1";
+            @__ctrl.ID = "RadMultiPage1";
 
             #line default
             #line hidden
@@ -1945,13 +1945,13 @@ namespace ASP {
             #line hidden
             
             #line 38 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line hidden
             
             #line 38 "admin/featureaccess/default.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "MainPanel";
+            @__ctrl.ID = "MainPanel";
 
             #line default
             #line hidden
