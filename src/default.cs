@@ -24,13 +24,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public admin_featureaccess_default_aspx() {
-            string[] dependencies;
-            ((global::admin_featureaccess_Default)(this)).AppRelativeVirtualPath = "~/admin/featureaccess/default.aspx";
-            if ((global::ASP.admin_featureaccess_default_aspx.@__initialized == false)) {
-                dependencies = new string[1];
-                dependencies[0] = "~/admin/featureaccess/default.aspx";
-                global::ASP.admin_featureaccess_default_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
-                global::ASP.admin_featureaccess_default_aspx.@__initialized = true;
+            this.AppRelativeVirtualPath = "~/admin/featureaccess/default.aspx";
+            if (!@__initialized) {
+                @__fileDependencies = this.GetWrappedFileDependencies(new string[] { "~/admin/featureaccess/default.aspx" });
+                @__initialized = true;
             }
         }
         
